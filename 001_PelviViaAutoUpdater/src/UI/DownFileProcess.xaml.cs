@@ -1,4 +1,4 @@
-using ICCEmbedded.SharpZipLib.Zip;
+using ICSharpCode.SharpZipLib.Zip;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -9,7 +9,6 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Xml;
-using PelviVia.AutoUpdater.Helper;
 
 namespace PelviVia.AutoUpdater.UI
 {
