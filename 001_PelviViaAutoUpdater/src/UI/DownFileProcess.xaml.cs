@@ -167,7 +167,8 @@ namespace PelviVia.AutoUpdater.UI
             {
                 //下载更新
                 string updatefilename = Path.Combine(updateFileDir, name);
-                client.DownloadFile(url, updatefilename);
+                client.DownloadProgressChanged += (sender, e) => this.Dispatcher.BeginInvoke(new Action(() => UpdateProcess(e.BytesReceived, e.TotalBytesToReceive)));
+                client.DownloadFileTaskAsync(url, updatefilename).Wait();
                 string temppath = Path.Combine(updateFileDir, "temp");
                 if (!Directory.Exists(temppath))
                 {
