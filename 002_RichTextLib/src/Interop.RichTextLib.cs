@@ -1,6 +1,13 @@
 namespace RichTextLib {
     
     
+    public enum AppearanceConstants {
+        
+        rtfFlat = 0,
+        
+        rtfThreeD = 1,
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("3B7C886A-D78F-101B-B9B5-04021C009402")]
     public enum BorderStyleConstants {
         
@@ -159,6 +166,44 @@ namespace RichTextLib {
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DRichTextEvents_OLEDragDropEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref DataObject Data, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int Effect, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Button, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Shift, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref float x, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref float y);
     
+    /// <summary>The control's events as .NET events, joined to its DRichTextEvents connection point.</summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(DRichTextEvents), typeof(DRichTextEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface DRichTextEvents_Event {
+        
+        event DRichTextEvents_ChangeEventHandler Change;
+        
+        event DRichTextEvents_ClickEventHandler Click;
+        
+        event DRichTextEvents_DblClickEventHandler DblClick;
+        
+        event DRichTextEvents_KeyDownEventHandler KeyDown;
+        
+        event DRichTextEvents_KeyUpEventHandler KeyUp;
+        
+        event DRichTextEvents_KeyPressEventHandler KeyPress;
+        
+        event DRichTextEvents_MouseDownEventHandler MouseDown;
+        
+        event DRichTextEvents_MouseMoveEventHandler MouseMove;
+        
+        event DRichTextEvents_MouseUpEventHandler MouseUp;
+        
+        event DRichTextEvents_SelChangeEventHandler SelChange;
+        
+        event DRichTextEvents_OLEStartDragEventHandler OLEStartDrag;
+        
+        event DRichTextEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        
+        event DRichTextEvents_OLESetDataEventHandler OLESetData;
+        
+        event DRichTextEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        
+        event DRichTextEvents_OLEDragOverEventHandler OLEDragOver;
+        
+        event DRichTextEvents_OLEDragDropEventHandler OLEDragDrop;
+    }
+    
     #pragma warning disable CS0109
     [System.Runtime.InteropServices.GuidAttribute("2334D2B2-713E-11CF-8AE5-00AA00C00905")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(DataObjectClass))]
@@ -170,6 +215,24 @@ namespace RichTextLib {
     [System.Runtime.InteropServices.CoClassAttribute(typeof(DataObjectFilesClass))]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface DataObjectFiles : IVBDataObjectFiles {
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("E9A5593C-CAB0-11D1-8C0B-0000F8754DA1")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RichTextBoxClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface RichTextBox : IRichText, DRichTextEvents_Event {
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("859321D0-3FD1-11CF-8981-00AA00688B10")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OLEObjectsClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface OLEObjects : IOLEObjects {
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("ED117630-4090-11CF-8981-00AA00688B10")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OLEObjectClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface OLEObject : IOLEObject {
     }
 
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -75,6 +75,70 @@ namespace RichTextLib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual
 		extern void SelPrint([In] int lHDC, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object vStartDoc);
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_ChangeEventHandler Change;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_ClickEventHandler Click;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_DblClickEventHandler DblClick;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_KeyDownEventHandler KeyDown;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_KeyUpEventHandler KeyUp;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_KeyPressEventHandler KeyPress;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_MouseDownEventHandler MouseDown;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_MouseMoveEventHandler MouseMove;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_MouseUpEventHandler MouseUp;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_SelChangeEventHandler SelChange;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_OLEStartDragEventHandler OLEStartDrag;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_OLESetDataEventHandler OLESetData;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_OLECompleteDragEventHandler OLECompleteDrag;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_OLEDragOverEventHandler OLEDragOver;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual
+		extern event DRichTextEvents_OLEDragDropEventHandler OLEDragDrop;
 	}
 
 	[Guid("D8898463-742F-11CF-8AEA-00AA00C00905")]
