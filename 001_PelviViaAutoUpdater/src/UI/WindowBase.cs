@@ -14,8 +14,6 @@ namespace PelviVia.AutoUpdater.UI
         public WindowBase()
         {
             var buttonStyle = new Style(typeof(Button));
-            buttonStyle.Setters.Add(new Setter(MarginProperty, new Thickness(10)));
-            buttonStyle.Setters.Add(new Setter(MinWidthProperty, 75.0));
             var noContent = new Trigger { Property = ContentControl.ContentProperty, Value = null };
             noContent.Setters.Add(new Setter(VisibilityProperty, Visibility.Collapsed));
             buttonStyle.Triggers.Add(noContent);
