@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -76,7 +77,7 @@ namespace PelviVia.AutoUpdater.Tests
         private string StartServer()
         {
             var port = FreePort();
-            server = Mono("UpdateServer.exe", port + " \"" + packages + "\"");
+            server = Mono(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateServer.exe"), port + " \"" + packages + "\"");
             for (var tries = 0; tries < 100; tries++)
             {
                 try
@@ -86,7 +87,7 @@ namespace PelviVia.AutoUpdater.Tests
                 }
                 catch (SocketException)
                 {
-                    System.Threading.Thread.Sleep(100);
+                    Thread.Sleep(100);
                 }
             }
             return "http://127.0.0.1:" + port + "/api";
@@ -100,7 +101,7 @@ namespace PelviVia.AutoUpdater.Tests
 
         private static Process Mono(string exe, string arguments)
         {
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe) + "\" " + arguments);
+            var start = new ProcessStartInfo("mono", "\"" + exe + "\" " + arguments);
             start.UseShellExecute = false;
             return Process.Start(start);
         }
