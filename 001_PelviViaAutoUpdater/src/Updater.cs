@@ -46,16 +46,19 @@ namespace PelviVia.AutoUpdater
         
         private string GetFileList(string api)
         {
-            HttpContent httpContent = new StringContent(api);
-
-            httpContent.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-            var httpClient = new HttpClient();
-            var response =  httpClient.PostAsync(api, httpContent).Result;
-            if (response.IsSuccessStatusCode)
+            using (HttpContent httpContent = new StringContent(api))
+            using (var httpClient = new HttpClient())
             {
-                Task<string> resultContent = response.Content.ReadAsStringAsync();
-                string resultStr = resultContent.Result;
-                return resultStr;
+                httpContent.Headers.ContentType = new MediaTypeHeaderValue("application/json");
+                using (var response = httpClient.PostAsync(api, httpContent).Result)
+                {
+                    if (response.IsSuccessStatusCode)
+                    {
+                        Task<string> resultContent = response.Content.ReadAsStringAsync();
+                        string resultStr = resultContent.Result;
+                        return resultStr;
+                    }
+                }
             }
             return string.Empty;
         }
@@ -72,7 +75,7 @@ namespace PelviVia.AutoUpdater
                 foreach (var file in fileList)
                 {
                     if (file.ToString() != "." && file.ToString() != "..")
-                        if (Version.Parse(file.ToString().Replace(".zip", ""))> Instance.CurrentVersion)
+                        if (Version.TryParse(file.ToString().Replace(".zip", ""), out var version) && version > Instance.CurrentVersion)
                         {
                             UpdateName += file.ToString()+",";
                         }
