@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
@@ -116,9 +117,20 @@ namespace PelviVia.AutoUpdater.UI
             {
                 txtProcess.Text = "正在下载更新文件....";
             }));
-            foreach (var n in name)
+            try
             {
-                DownloadUpdateFile(n);
+                foreach (var n in name)
+                {
+                    DownloadUpdateFile(n);
+                }
+            }
+            catch (Exception ex)
+            {
+                this.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    txtProcess.Text = "更新失败：" + ex.GetBaseException().Message;
+                }));
+                return;
             }
 
             this.Dispatcher.BeginInvoke(new Action(() =>
@@ -128,9 +140,9 @@ namespace PelviVia.AutoUpdater.UI
 
             if (updateinfo.Count > 0)
             {
+                desc += "学生考试端自动更新中……\r\n";
                 this.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    desc += "学生考试端自动更新中……\r\n";
                     txtDes.Text = desc;
                 }));
             }
@@ -167,7 +179,7 @@ namespace PelviVia.AutoUpdater.UI
             {
                 //下载更新
                 string updatefilename = Path.Combine(updateFileDir, name);
-                client.DownloadProgressChanged += (sender, e) => this.Dispatcher.BeginInvoke(new Action(() => UpdateProcess(e.BytesReceived, e.TotalBytesToReceive)));
+                client.DownloadProgressChanged += (sender, e) => { if (e.TotalBytesToReceive > 0) this.Dispatcher.BeginInvoke(new Action(() => UpdateProcess(e.BytesReceived, e.TotalBytesToReceive))); };
                 client.DownloadFileTaskAsync(url, updatefilename).Wait();
                 string temppath = Path.Combine(updateFileDir, "temp");
                 if (!Directory.Exists(temppath))
@@ -185,8 +197,13 @@ namespace PelviVia.AutoUpdater.UI
                 }
 
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                throw new Exception("下载更新文件错误", e);
+            }
+            finally
+            {
+                client.Dispose();
             }
         }
 
@@ -262,7 +279,7 @@ namespace PelviVia.AutoUpdater.UI
                 try
                 {
                     //复制目录
-                    foreach (var us in updateinfo)
+                    foreach (var us in updateinfo.OrderBy(u => u.AppVersion))
                     {
                         if (Directory.Exists(Path.Combine(updateFileDir, "temp", us.AppVersion.ToString(), "App")))
                         {
@@ -279,8 +296,13 @@ namespace PelviVia.AutoUpdater.UI
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    this.Dispatcher.BeginInvoke(new Action(() =>
+                    {
+                        txtProcess.Text = "更新失败：" + ex.GetBaseException().Message;
+                    }));
+                    return;
                 }
 
                 act1 = () =>
@@ -327,8 +349,12 @@ namespace PelviVia.AutoUpdater.UI
                     };
                     this.Dispatcher.Invoke(act1);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    this.Dispatcher.BeginInvoke(new Action(() =>
+                    {
+                        txtProcess.Text = "启动程序失败：" + ex.Message;
+                    }));
                 }
             });
         }
