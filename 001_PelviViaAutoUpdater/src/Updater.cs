@@ -5,7 +5,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Reflection;
 using System.Text;
-using System.Threading.Tasks;
 using Newtonsoft.Json;
 
 namespace PelviVia.AutoUpdater
@@ -54,9 +53,7 @@ namespace PelviVia.AutoUpdater
                 {
                     if (response.IsSuccessStatusCode)
                     {
-                        Task<string> resultContent = response.Content.ReadAsStringAsync();
-                        string resultStr = resultContent.Result;
-                        return resultStr;
+                        return response.Content.ReadAsStringAsync().Result;
                     }
                 }
             }
@@ -65,19 +62,19 @@ namespace PelviVia.AutoUpdater
         string _remoteUrl = "";
         private  void ListObjects(string json)
         {
-            var data = JsonConvert.DeserializeAnonymousType(json, new JsonResult());
+            var data = JsonConvert.DeserializeObject<JsonResult>(json);
 
             if (data.Code == "200")
             {
-                var fileData= JsonConvert.DeserializeAnonymousType(data.Datas.ToString(), new JsonData());
+                var fileData= JsonConvert.DeserializeObject<JsonData>(data.Datas.ToString());
                 Instance._remoteUrl = fileData.Uploadpath;
                 var fileList = fileData.Name.Trim(',').Split(',');
                 foreach (var file in fileList)
                 {
-                    if (file.ToString() != "." && file.ToString() != "..")
-                        if (Version.TryParse(file.ToString().Replace(".zip", ""), out var version) && version > Instance.CurrentVersion)
+                    if (file != "." && file != "..")
+                        if (Version.TryParse(file.Replace(".zip", ""), out var version) && version > Instance.CurrentVersion)
                         {
-                            UpdateName += file.ToString()+",";
+                            UpdateName += file + ",";
                         }
                        
 
@@ -96,14 +93,12 @@ namespace PelviVia.AutoUpdater
         public void StartUpdate()
         {
            
-            if (string.IsNullOrEmpty(UpdateName) || UpdateName.Length <= 0)
+            if (string.IsNullOrEmpty(UpdateName))
             {
                 return;
             }
 
-            string apppath = Path.Combine(
-               Assembly.GetEntryAssembly().Location.Substring(0, Assembly.GetEntryAssembly().Location.LastIndexOf(Path.DirectorySeparatorChar))
-                );
+            string apppath = Assembly.GetEntryAssembly().Location.Substring(0, Assembly.GetEntryAssembly().Location.LastIndexOf(Path.DirectorySeparatorChar));
             string updatepath = Path.Combine(apppath, "Update");
 
             if (!Directory.Exists(updatepath))
@@ -129,17 +124,17 @@ namespace PelviVia.AutoUpdater
             start.UseShellExecute = true;
 
 
-            var strUpateFiles = UpdateName.ToString().Trim(',');
+            var strUpdateFiles = UpdateName.Trim(',');
 
 
 
 
             start.WorkingDirectory = updatepath_updater.Substring(0, updatepath_updater.LastIndexOf(Path.DirectorySeparatorChar));
             start.Arguments = "update " +
-                Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(this.CallExeName)) + " " +
-                Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(updatepath)) + " " +
-                Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(apppath)) + " " +
-                Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(strUpateFiles)) + " " +Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Instance._remoteUrl)) ;
+                Convert.ToBase64String(Encoding.UTF8.GetBytes(this.CallExeName)) + " " +
+                Convert.ToBase64String(Encoding.UTF8.GetBytes(updatepath)) + " " +
+                Convert.ToBase64String(Encoding.UTF8.GetBytes(apppath)) + " " +
+                Convert.ToBase64String(Encoding.UTF8.GetBytes(strUpdateFiles)) + " " +Convert.ToBase64String(Encoding.UTF8.GetBytes(Instance._remoteUrl)) ;
           
             Process.Start(start);
         }
