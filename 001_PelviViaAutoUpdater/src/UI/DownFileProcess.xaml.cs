@@ -28,18 +28,18 @@ namespace PelviVia.AutoUpdater.UI
         private string desc;
 
         private string remoteUrl;
-        public DownFileProcess(string callExeName, string updateFileDir, string appDir, string appName, string remoteUrl)
+        public DownFileProcess(string callExeName, string updateFileDir, string appDir, string updateFiles, string remoteUrl)
         {
             InitializeComponent();
-            Loaded += storyCompleted;
+            Loaded += DownFileProcess_Loaded;
             //字符编码
             this.callExeName = Encoding.UTF8.GetString(Convert.FromBase64String(callExeName));
             this.updateFileDir = Encoding.UTF8.GetString(Convert.FromBase64String(updateFileDir));
             this.appDir = Encoding.UTF8.GetString(Convert.FromBase64String(appDir));
             this.remoteUrl = Encoding.UTF8.GetString(Convert.FromBase64String(remoteUrl));
-            DownFileProcess_Loaded();
-            appName = Encoding.UTF8.GetString(Convert.FromBase64String(appName));
-            name = appName.Split(',');
+            KillCallingProcess();
+            updateFiles = Encoding.UTF8.GetString(Convert.FromBase64String(updateFiles));
+            updateFileNames = updateFiles.Split(',');
             Thread t = new Thread(DownloadStart);
             t.Start();
         }
@@ -48,7 +48,7 @@ namespace PelviVia.AutoUpdater.UI
         ///  窗体载入，进行动画
         /// </summary>
 
-        void storyCompleted(object sender, RoutedEventArgs e)
+        void DownFileProcess_Loaded(object sender, RoutedEventArgs e)
         {
             var move = new System.Windows.Media.Animation.DoubleAnimation();
             move.From = 0;
@@ -119,7 +119,7 @@ namespace PelviVia.AutoUpdater.UI
             }));
             try
             {
-                foreach (var n in name)
+                foreach (var n in updateFileNames)
                 {
                     DownloadUpdateFile(n);
                 }
@@ -164,7 +164,7 @@ namespace PelviVia.AutoUpdater.UI
                 txtDes.Text = desc;
             }));
 
-            DownloadUpdateFile();
+            InstallUpdateFiles();
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace PelviVia.AutoUpdater.UI
             {
                 //下载更新
                 string updatefilename = Path.Combine(updateFileDir, name);
-                client.DownloadProgressChanged += (sender, e) => { if (e.TotalBytesToReceive > 0) this.Dispatcher.BeginInvoke(new Action(() => UpdateProcess(e.BytesReceived, e.TotalBytesToReceive))); };
+                client.DownloadProgressChanged += (sender, e) => { if (e.TotalBytesToReceive > 0) this.Dispatcher.BeginInvoke(new Action(() => UpdateProgress(e.BytesReceived, e.TotalBytesToReceive))); };
                 client.DownloadFileTaskAsync(url, updatefilename).Wait();
                 string temppath = Path.Combine(updateFileDir, "temp");
                 if (!Directory.Exists(temppath))
@@ -207,7 +207,7 @@ namespace PelviVia.AutoUpdater.UI
             }
         }
 
-        private string[] name;
+        private string[] updateFileNames;
         /// <summary>
         /// 读取更新文件中的配置信息
         /// </summary>
@@ -234,8 +234,8 @@ namespace PelviVia.AutoUpdater.UI
                             us.Desc = xx.InnerText;
                         if (xx.Name == "deletefile")
                         {
-                            XmlNode xmlnotdelete = xn.SelectSingleNode("deletefile");
-                            foreach (XmlNode xm in xmlnotdelete)
+                            XmlNode deleteNode = xn.SelectSingleNode("deletefile");
+                            foreach (XmlNode xm in deleteNode)
                             {
                                 us.DeleteFiles.Add(xm.InnerText);
                             }
@@ -252,7 +252,7 @@ namespace PelviVia.AutoUpdater.UI
         /// <summary>
         /// 进入项目前首先结束掉
         /// </summary>
-        public void DownFileProcess_Loaded()
+        public void KillCallingProcess()
         {
 
             //查找是否已经打开所要执行文件
@@ -269,13 +269,13 @@ namespace PelviVia.AutoUpdater.UI
         /// <summary>
         ///  解压更新文件包，复制文件到相对于目录下
         /// </summary>
-        public void DownloadUpdateFile()
+        public void InstallUpdateFiles()
         {
 
             ThreadPool.QueueUserWorkItem((s) =>
             {
 
-                Action act1;
+                Action action;
                 try
                 {
                     //复制目录
@@ -283,7 +283,7 @@ namespace PelviVia.AutoUpdater.UI
                     {
                         if (Directory.Exists(Path.Combine(updateFileDir, "temp", us.AppVersion.ToString(), "App")))
                         {
-                            CopyDirectory(Path.Combine(updateFileDir, @"temp", us.AppVersion.ToString(), "App"), appDir);
+                            CopyDirectory(Path.Combine(updateFileDir, "temp", us.AppVersion.ToString(), "App"), appDir);
                         }
 
                         //删除文件
@@ -305,13 +305,13 @@ namespace PelviVia.AutoUpdater.UI
                     return;
                 }
 
-                act1 = () =>
+                action = () =>
                 {
                     try
                     {
                         string parent = updateFileDir.Substring(0, updateFileDir.LastIndexOf(Path.DirectorySeparatorChar));
-                        var Dirs = Directory.EnumerateDirectories(parent);
-                        foreach (var dir in Dirs)
+                        var dirs = Directory.EnumerateDirectories(parent);
+                        foreach (var dir in dirs)
                         {
                             if (!dir.ToLower().Equals(updateFileDir.ToLower()))
                             {
@@ -331,13 +331,13 @@ namespace PelviVia.AutoUpdater.UI
                     }
                 };
 
-                this.Dispatcher.Invoke(act1);
+                this.Dispatcher.Invoke(action);
 
-                ///启动执行文件
+                //启动执行文件
                 Thread.Sleep(1500);
                 try
                 {
-                    act1 = () =>
+                    action = () =>
                     {
                         string startfilename = Path.Combine(appDir, callExeName + ".exe");
                         //调用命令行启动
@@ -347,7 +347,7 @@ namespace PelviVia.AutoUpdater.UI
                         Process.Start(startInfo);
                         Close();
                     };
-                    this.Dispatcher.Invoke(act1);
+                    this.Dispatcher.Invoke(action);
                 }
                 catch (Exception ex)
                 {
@@ -376,7 +376,7 @@ namespace PelviVia.AutoUpdater.UI
         /// </summary>
         /// <param name="current"></param>
         /// <param name="total"></param>
-        public void UpdateProcess(long current, long total)
+        public void UpdateProgress(long current, long total)
         {
             string pro = (int)(current * 100.0F / total) + "%";
             txtProcess.Text = pro;
