@@ -1,4 +1,3 @@
-using RichTextLib;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -11,11 +10,11 @@ namespace RichTextLib {
         string defTextRTF {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(0)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(0)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -38,12 +37,12 @@ namespace RichTextLib {
         uint BackColor {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(-501)]
-            [TypeLibFunc(12)]
+            [TypeLibFunc(TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FBindable)]
             [return: ComAliasName("stdole.OLE_COLOR")]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(-501)]
-            [TypeLibFunc(12)]
+            [TypeLibFunc(TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FBindable)]
             [param: In]
             [param: ComAliasName("stdole.OLE_COLOR")]
             set;
@@ -86,10 +85,10 @@ namespace RichTextLib {
         bool Enabled {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(-514)]
-            [TypeLibFunc(12)]
+            [TypeLibFunc(TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FBindable)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(12)]
+            [TypeLibFunc(TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FBindable)]
             [DispId(-514)]
             [param: In]
             set;
@@ -112,13 +111,13 @@ namespace RichTextLib {
         [ComAliasName("stdole.IFontDisp")]
         stdole.IFontDisp Font {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(4)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [DispId(-512)]
             [return: MarshalAs(UnmanagedType.Interface)]
             [return: ComAliasName("stdole.IFontDisp")]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(4)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [DispId(-512)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
@@ -141,12 +140,12 @@ namespace RichTextLib {
         [ComAliasName("stdole.OLE_HANDLE")]
         int Hwnd {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(-515)]
             [return: ComAliasName("stdole.OLE_HANDLE")]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(-515)]
             [param: In]
             [param: ComAliasName("stdole.OLE_HANDLE")]
@@ -242,11 +241,11 @@ namespace RichTextLib {
         object SelAlignment {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(28)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(28)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
@@ -257,12 +256,12 @@ namespace RichTextLib {
         object SelBold {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(24)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(24)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -271,13 +270,13 @@ namespace RichTextLib {
         [DispId(31)]
         object SelBullet {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(31)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(31)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -287,11 +286,11 @@ namespace RichTextLib {
         object SelCharOffset {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(16)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(16)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
@@ -301,13 +300,13 @@ namespace RichTextLib {
         [DispId(13)]
         object SelColor {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(13)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(13)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -317,12 +316,12 @@ namespace RichTextLib {
         object SelFontName {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(14)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(14)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -331,13 +330,13 @@ namespace RichTextLib {
         [DispId(15)]
         object SelFontSize {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(15)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(15)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -347,12 +346,12 @@ namespace RichTextLib {
         object SelHangingIndent {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(18)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(18)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -361,13 +360,13 @@ namespace RichTextLib {
         [DispId(17)]
         object SelIndent {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(17)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(17)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -377,12 +376,12 @@ namespace RichTextLib {
         object SelItalic {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(25)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(25)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -391,12 +390,12 @@ namespace RichTextLib {
         [DispId(5)]
         int SelLength {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(5)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(5)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
@@ -405,12 +404,12 @@ namespace RichTextLib {
         object SelProtected {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(48)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(48)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -419,13 +418,13 @@ namespace RichTextLib {
         [DispId(21)]
         object SelRightIndent {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(21)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(21)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -435,12 +434,12 @@ namespace RichTextLib {
         string SelRTF {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(11)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(11)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
@@ -449,12 +448,12 @@ namespace RichTextLib {
         [DispId(8)]
         int SelStart {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(8)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(8)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
@@ -462,13 +461,13 @@ namespace RichTextLib {
         [DispId(26)]
         object SelStrikeThru {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(26)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(26)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -478,12 +477,12 @@ namespace RichTextLib {
         object SelTabCount {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(20)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(20)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -493,12 +492,12 @@ namespace RichTextLib {
         string SelText {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(9)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(9)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
@@ -508,12 +507,12 @@ namespace RichTextLib {
         object SelUnderline {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(27)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(27)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -535,13 +534,13 @@ namespace RichTextLib {
         [DispId(10)]
         string TextRTF {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1076)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FBindable)]
             [DispId(10)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(10)]
-            [TypeLibFunc(1044)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FBindable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
@@ -550,7 +549,7 @@ namespace RichTextLib {
         [DispId(42)]
         OLEObjects OLEObjects {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(42)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -591,7 +590,7 @@ namespace RichTextLib {
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AboutBox();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -616,7 +615,7 @@ namespace RichTextLib {
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(49)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UnusedSelPrint([In] int lHDC);
 
         [IndexerName("SelTabs")]
@@ -624,12 +623,12 @@ namespace RichTextLib {
         object this[[In] short sElement] {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(40)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(40)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;

@@ -25,7 +25,7 @@ namespace RichTextLib
 		extern void OLEDrag();
 		
 		[DispId(-552)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual
 		extern void AboutBox();
@@ -56,7 +56,7 @@ namespace RichTextLib
 		extern void SaveFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFilename, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object vFlags);
 		
 		[DispId(49)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual
 		extern void UnusedSelPrint([In] int lHDC);
@@ -180,7 +180,7 @@ namespace RichTextLib
 		extern void Remove([In] [MarshalAs(UnmanagedType.Struct)] object Item);
 		
 		[DispId(-4)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual
@@ -205,7 +205,7 @@ namespace RichTextLib
 		void Remove([In] [MarshalAs(UnmanagedType.Struct)] object vIndex);
 		
 		[DispId(-4)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		new IEnumerator GetEnumerator();
